@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Common.Model
+{
+    [XmlRoot("ChipLibConfig")]
+    public class ChipLibConfig
+    {
+        /// <summary>
+        /// Element names set here are the XML contract; renaming the property does not change the
+        /// file format.
+        /// </summary>
+        [XmlArray("DeleteChipConfig"), XmlArrayItem("ChipNode")]
+        public List<ChipNode> DelettChipNodes { get; set; } = new List<ChipNode>();
+    }
+}
