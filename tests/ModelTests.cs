@@ -15,10 +15,11 @@ public class ModelTests
     {
         var writer = new StringWriter();
         Serializer.Serialize(writer, new ChipLibConfig { DelettChipNodes = { new ChipNode(), new ChipNode() } });
-        var list = XDocument.Parse(writer.ToString()).Root.Element("DeleteChipConfig");
+        var xml = writer.ToString();
+        var list = XDocument.Parse(xml).Root.Element("DeleteChipConfig");
         Assert.Equal(2, list.Elements("ChipNode").Count());
 
-        var read = (ChipLibConfig)Serializer.Deserialize(new StringReader(writer.ToString()));
+        var read = (ChipLibConfig)Serializer.Deserialize(new StringReader(xml));
         Assert.Equal(2, read.DelettChipNodes.Count);
         var empty = (ChipLibConfig)Serializer.Deserialize(new StringReader("<ChipLibConfig />"));
         Assert.Empty(empty.DelettChipNodes);
