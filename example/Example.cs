@@ -11,7 +11,7 @@ var serializer = new XmlSerializer(typeof(ChipLibConfig));
 ChipLibConfig config;
 using (var file = File.OpenRead(args[0]))
     config = (ChipLibConfig)serializer.Deserialize(file);
-Console.WriteLine($"Deleted chip nodes: {config.DelettChipNodes.Count}");
+Console.WriteLine($"Deleted chip nodes: {config.DeleteChipNodes.Count}");
 serializer.Serialize(Console.Out, config);
 Console.WriteLine();
 var model = new PublishHisModel { FactoryName = args[1], CabinetName = args[2], ReceiveCardType = args[3], Version = args[4] };

@@ -11,6 +11,6 @@ namespace Common.Model
         /// file format.
         /// </summary>
         [XmlArray("DeleteChipConfig"), XmlArrayItem("ChipNode")]
-        public List<ChipNode> DelettChipNodes { get; set; } = new List<ChipNode>();
+        public List<ChipNode> DeleteChipNodes { get; set; } = new List<ChipNode>();
     }
 }

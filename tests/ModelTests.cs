@@ -14,15 +14,15 @@ public class ModelTests
     public void ChipLibConfigRoundTripsThroughXml()
     {
         var writer = new StringWriter();
-        Serializer.Serialize(writer, new ChipLibConfig { DelettChipNodes = { new ChipNode(), new ChipNode() } });
+        Serializer.Serialize(writer, new ChipLibConfig { DeleteChipNodes = { new ChipNode(), new ChipNode() } });
         var xml = writer.ToString();
         var list = XDocument.Parse(xml).Root.Element("DeleteChipConfig");
         Assert.Equal(2, list.Elements("ChipNode").Count());
 
         var read = (ChipLibConfig)Serializer.Deserialize(new StringReader(xml));
-        Assert.Equal(2, read.DelettChipNodes.Count);
+        Assert.Equal(2, read.DeleteChipNodes.Count);
         var empty = (ChipLibConfig)Serializer.Deserialize(new StringReader("<ChipLibConfig />"));
-        Assert.Empty(empty.DelettChipNodes);
+        Assert.Empty(empty.DeleteChipNodes);
     }
 
     [Fact]
